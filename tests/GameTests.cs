@@ -158,15 +158,21 @@ public class GameTests
         Assert.True(game.levelCompoleteCanvas.enabled);
     }
 
+    // Wins level 5 (bonus 30) with 500 gold saved and 42 collected.
+    private static GameController Win_Level_5(int saved_Levels)
+    {
+        var game = Start(5);
+        PlayerPrefs.SetInt("LEVELS", saved_Levels);
+        PlayerPrefs.SetInt("TOTALGOLD", 500);
+        game.currentGold = 42;
+        game.CheckWin();
+        return game;
+    }
+
     [Fact]
     public void Win_screen_adds_four_times_the_bonus_on_a_first_clear_and_unlocks_the_next_level()
     {
-        var game = Start(5);
-        PlayerPrefs.SetInt("LEVELS", 5);
-        PlayerPrefs.SetInt("TOTALGOLD", 500);
-        game.currentGold = 42;
-
-        game.CheckWin();
+        var game = Win_Level_5(5);
 
         Assert.Equal(662, PlayerPrefs.GetInt("TOTALGOLD"));
         Assert.Equal(6, PlayerPrefs.GetInt("LEVELS"));
@@ -179,12 +185,7 @@ public class GameTests
     [Fact]
     public void Win_replaying_an_earlier_level_pays_the_plain_bonus_and_leaves_LEVELS()
     {
-        var game = Start(5);
-        PlayerPrefs.SetInt("LEVELS", 8);
-        PlayerPrefs.SetInt("TOTALGOLD", 500);
-        game.currentGold = 42;
-
-        game.CheckWin();
+        var game = Win_Level_5(8);
 
         Assert.Equal(572, PlayerPrefs.GetInt("TOTALGOLD"));
         Assert.Equal(8, PlayerPrefs.GetInt("LEVELS"));

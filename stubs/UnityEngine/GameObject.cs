@@ -27,15 +27,17 @@ namespace UnityEngine
         public void SetActive(bool value)
         {
             activeSelf = value;
-            if (value)
+            Wake();
+        }
+
+        private void Wake()
+        {
+            foreach (var part in components.ToArray())
             {
-                foreach (var part in components.ToArray())
+                if (activeSelf && !part.awake)
                 {
-                    if (!part.awake)
-                    {
-                        part.awake = true;
-                        Engine.Call(part, "Awake");
-                    }
+                    part.awake = true;
+                    Engine.Call(part, "Awake");
                 }
             }
         }
@@ -49,7 +51,7 @@ namespace UnityEngine
         {
             var part = new T { gameObject = this };
             components.Add(part);
-            SetActive(activeSelf);
+            Wake();
             return part;
         }
 
