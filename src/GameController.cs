@@ -183,7 +183,7 @@ public class GameController : MonoBehaviour
         gold_Coin_Object = new GameObject[10];
         for (int i = 0; i < gold_Coin_Object.Length; i++)
         {
-            gold_Coin_Object[i] = Instantiate(gold_Coin_Peafabs, Vector3.one*100, Quaternion.identity) as GameObject;
+            gold_Coin_Object[i] = Instantiate(gold_Coin_Peafabs, Vector3.one*100, Quaternion.identity);
         }
     }
 
@@ -530,7 +530,7 @@ public class GameController : MonoBehaviour
                 // types it can draw.
                 for (int i = 0; i < 7; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000);
@@ -538,7 +538,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 7; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000);
@@ -546,7 +546,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000);
@@ -582,7 +582,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 for (int i = 0; i < 8; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1300);
@@ -590,7 +590,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 8; i < 13; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1500);
@@ -598,7 +598,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 2; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(900);
@@ -628,7 +628,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1500);
@@ -636,7 +636,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1600);
@@ -644,7 +644,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1800);
@@ -652,7 +652,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1000);
@@ -683,7 +683,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 6;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1800);
@@ -691,7 +691,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1900);
@@ -699,7 +699,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2000);
@@ -707,7 +707,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1100);
@@ -738,7 +738,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 6;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2200);
@@ -746,7 +746,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2300);
@@ -754,7 +754,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2400);
@@ -762,7 +762,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 18; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2500);
@@ -770,7 +770,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1300);
@@ -804,7 +804,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 6;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2600);
@@ -812,7 +812,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2700);
@@ -820,7 +820,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(2800);
@@ -828,7 +828,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 18; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3000);
@@ -836,7 +836,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1400);
@@ -870,7 +870,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 7;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3100);
@@ -878,7 +878,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3200);
@@ -886,7 +886,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3400);
@@ -894,7 +894,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 18; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(3600);
@@ -902,7 +902,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1500);
@@ -936,7 +936,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 7;
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4000);
@@ -944,7 +944,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4200);
@@ -952,7 +952,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4400);
@@ -960,7 +960,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 14; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4800);
@@ -968,7 +968,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 6; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(1900);
@@ -1002,7 +1002,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 7;
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4500);
@@ -1010,7 +1010,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4700);
@@ -1018,7 +1018,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(4900);
@@ -1026,7 +1026,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 14; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5000);
@@ -1034,7 +1034,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2100);
@@ -1042,7 +1042,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < 6; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2300);
@@ -1078,7 +1078,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 8;
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5000);
@@ -1086,7 +1086,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5200);
@@ -1094,7 +1094,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5400);
@@ -1102,7 +1102,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 14; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5500);
@@ -1110,7 +1110,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2200);
@@ -1118,7 +1118,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < 6; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(2400);
@@ -1152,7 +1152,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 8;
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5700);
@@ -1160,7 +1160,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(5900);
@@ -1168,7 +1168,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6000);
@@ -1176,7 +1176,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < 19; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6500);
@@ -1184,7 +1184,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3000);
@@ -1192,7 +1192,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < 6; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3200);
@@ -1226,7 +1226,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 8;
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6500);
@@ -1234,7 +1234,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6700);
@@ -1242,7 +1242,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(6900);
@@ -1250,7 +1250,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < 19; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7500);
@@ -1258,7 +1258,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3200);
@@ -1266,7 +1266,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < 6; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3500);
@@ -1299,7 +1299,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 8;
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7500);
@@ -1307,7 +1307,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7700);
@@ -1315,7 +1315,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(7900);
@@ -1323,7 +1323,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < 19; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[9], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[9], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8500);
@@ -1331,7 +1331,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3500);
@@ -1339,7 +1339,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < 6; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3800);
@@ -1373,7 +1373,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 9;
                 for (int i = 0; i < 5; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8500);
@@ -1381,7 +1381,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 5; i < 10; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[3], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(8800);
@@ -1389,7 +1389,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 10; i < 15; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(9000);
@@ -1397,7 +1397,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 15; i < 19; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(9800);
@@ -1405,7 +1405,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(3900);
@@ -1413,7 +1413,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 3; i < 6; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4200);
@@ -1447,7 +1447,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 9;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(9500);
@@ -1455,7 +1455,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(9800);
@@ -1463,7 +1463,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10000);
@@ -1471,7 +1471,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10500);
@@ -1479,7 +1479,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < 22; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(11000);
@@ -1487,7 +1487,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(4500);
@@ -1495,7 +1495,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < 8; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(5000);
@@ -1529,7 +1529,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 9;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10500);
@@ -1537,7 +1537,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(10800);
@@ -1545,7 +1545,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(11000);
@@ -1553,7 +1553,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(11500);
@@ -1561,7 +1561,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < 22; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(12000);
@@ -1569,7 +1569,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(5000);
@@ -1577,7 +1577,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < 8; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(5800);
@@ -1611,7 +1611,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 10;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(13000);
@@ -1619,7 +1619,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[4], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(13400);
@@ -1627,7 +1627,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(13800);
@@ -1635,7 +1635,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(15000);
@@ -1643,7 +1643,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < 22; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[11], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[11], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(16000);
@@ -1651,7 +1651,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(6500);
@@ -1659,7 +1659,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < 8; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(7000);
@@ -1692,7 +1692,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 10;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(15000);
@@ -1700,7 +1700,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(15400);
@@ -1708,7 +1708,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(16000);
@@ -1716,7 +1716,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000);
@@ -1724,7 +1724,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < 22; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[11], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[11], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(20000);
@@ -1732,7 +1732,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(7500);
@@ -1740,7 +1740,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < 8; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[16], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9000);
@@ -1773,7 +1773,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 10;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[2], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17000);
@@ -1781,7 +1781,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[6], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(17500);
@@ -1789,7 +1789,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[11], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[11], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(18000);
@@ -1797,7 +1797,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(20000);
@@ -1805,7 +1805,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < 22; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[10], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[10], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(22000);
@@ -1813,7 +1813,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(8500);
@@ -1821,7 +1821,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < 8; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(10000);
@@ -1857,7 +1857,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 10;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19000);
@@ -1865,7 +1865,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[7], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(19500);
@@ -1873,7 +1873,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 16; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[8], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(20000);
@@ -1881,7 +1881,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 16; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[13], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(25000);
@@ -1889,7 +1889,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 20; i < 22; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[10], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[10], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(26000);
@@ -1897,7 +1897,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(9000);
@@ -1905,7 +1905,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 4; i < 8; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[15], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(10000);
@@ -1940,7 +1940,7 @@ public class GameController : MonoBehaviour
                 gold_Per_Coin = 5;
                 for (int i = 0; i < 6; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[0], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1000);
@@ -1948,7 +1948,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 6; i < 12; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[1], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1100);
@@ -1956,7 +1956,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 12; i < 20; i++)
                 {
-                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    melee_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[5], spawn_bot_Pos, Quaternion.identity);
                     melee_Enemy_Control[i] = melee_Start_Enemy_Object[i].GetComponent<EnemyController>();
                     melee_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     melee_Enemy_Control[i].Add_Health_Enemy(1200);
@@ -1964,7 +1964,7 @@ public class GameController : MonoBehaviour
                 }
                 for (int i = 0; i < 5; i++)
                 {
-                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity) as GameObject;
+                    gun_Start_Enemy_Object[i] = Instantiate(enemy_Peafabs[14], spawn_bot_Pos, Quaternion.identity);
                     gun_Enemy_Control[i] = gun_Start_Enemy_Object[i].GetComponent<Gun_Enemy_Controller>();
                     gun_Enemy_Control[i].Add_Color_Start_Game(number_sortingLayer_Enemy);
                     gun_Enemy_Control[i].Add_Health_Enemy(700);
@@ -2967,7 +2967,7 @@ public class GameController : MonoBehaviour
                 break;
             case 1:
                 // The boss spawns at the centre of the release row (x 0), not at a random x.
-                boss_Object = Instantiate(bossGame_Peafabs[0], pos_Spawm_Enemy, Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[0], pos_Spawm_Enemy, Quaternion.identity);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(70000);
                 slider_Boss_Health_Object.SetActive(true);
@@ -2975,7 +2975,7 @@ public class GameController : MonoBehaviour
                 slider_Boss_Health.value = 70000;
                 break;
             case 2:
-                boss_Object = Instantiate(bossGame_Peafabs[1], pos_Spawm_Enemy, Quaternion.identity) as GameObject;
+                boss_Object = Instantiate(bossGame_Peafabs[1], pos_Spawm_Enemy, Quaternion.identity);
                 boss_Con = boss_Object.GetComponent<Boss_Controller>();
                 boss_Con.Add_Health_Boss(300000);
                 slider_Boss_Health_Object.SetActive(true);

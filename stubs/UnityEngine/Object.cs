@@ -13,9 +13,9 @@ namespace UnityEngine
         /// with references to the original object or its components pointed at the clone's own.
         /// The clone keeps the original's active state and, when active, wakes as a new object.
         /// </summary>
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            var source = (GameObject)original;
+            var source = (GameObject)(Object)original;
             var clone = new GameObject();
             clone.tag = source.tag;
             var copies = new Dictionary<object, object>(ReferenceEqualityComparer.Instance)
@@ -47,7 +47,7 @@ namespace UnityEngine
             }
             clone.transform.position = position;
             clone.SetActive(source.activeSelf);
-            return clone;
+            return (T)(Object)clone;
         }
 
         /// <summary>
