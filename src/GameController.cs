@@ -389,8 +389,7 @@ public class GameController : MonoBehaviour
         {
             gold_Coin_Object[score_Spawn_Coin].transform.position = pos_Spawn_Coin;
             score_Spawn_Coin++;
-            // The wrap value has to match the pool size created in Awake (10).
-            if (score_Spawn_Coin >= 10)
+            if (score_Spawn_Coin >= gold_Coin_Object.Length)
             {
                 score_Spawn_Coin = 0;
             }
@@ -562,7 +561,7 @@ public class GameController : MonoBehaviour
                 // The counter ends one past the number of enemies created, so this condition
                 // always holds and resets it to 1. The later cases compare against both arrays
                 // together and reset the same way.
-                if (number_sortingLayer_Enemy >= 15)
+                if (number_sortingLayer_Enemy >= melee_Start_Enemy_Object.Length)
                 {
                     number_sortingLayer_Enemy = 1;
                 }
