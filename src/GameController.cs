@@ -109,7 +109,7 @@ public class GameController : MonoBehaviour
 
     public GameObject gold_Coin_Peafabs;
     private GameObject[] gold_Coin_Object;
-    private int score_Spawn_Coin;
+    private int index_Spawn_Coin;
     private int random_Spawn_Coin;
     public AudioSource summon_Enemy;
     private float time_Summon_Enemy;
@@ -176,7 +176,7 @@ public class GameController : MonoBehaviour
         // earnGold[0] is the in-game counter; [1] belongs to the loss screen and [2] to the win
         // screen. totalGoldText[0] and [1] follow the same loss-then-win order.
         earnGold[0].text = "" + currentGold;
-        score_Spawn_Coin = 0;
+        index_Spawn_Coin = 0;
         random_Spawn_Coin = 0;
         // Ten coins are created once, parked at (100, 100, 100) away from the play area, and then
         // only moved by Spawn_Gold_Coin.
@@ -329,12 +329,11 @@ public class GameController : MonoBehaviour
         Time.timeScale = 0;
         // PlayerPrefs.GetInt returns 0 for a missing key, so with no saved progress any level
         // counts as the newest one.
-        int a = PlayerPrefs.GetInt("LEVELS");
         // Only a clear of the newest unlocked level, or a later one, pays four times the bonus and
         // saves currentLevel + 1 as unlocked. Example: clearing level 5 for the first time turns a
         // bonus of 30 into 120 and stores LEVELS as 6. Replays of earlier levels pay the plain
         // bonus and leave LEVELS alone.
-        if (currentLevel >= a)
+        if (currentLevel >= PlayerPrefs.GetInt("LEVELS"))
         {   
             bouns_Gold = bouns_Gold * 4;
             currentLevel = currentLevel + 1;
@@ -387,11 +386,11 @@ public class GameController : MonoBehaviour
         random_Spawn_Coin = Random.Range(0, 4);
         if (random_Spawn_Coin == 2)
         {
-            gold_Coin_Object[score_Spawn_Coin].transform.position = pos_Spawn_Coin;
-            score_Spawn_Coin++;
-            if (score_Spawn_Coin >= gold_Coin_Object.Length)
+            gold_Coin_Object[index_Spawn_Coin].transform.position = pos_Spawn_Coin;
+            index_Spawn_Coin++;
+            if (index_Spawn_Coin >= gold_Coin_Object.Length)
             {
-                score_Spawn_Coin = 0;
+                index_Spawn_Coin = 0;
             }
         }
     }
@@ -2986,10 +2985,10 @@ public class GameController : MonoBehaviour
     /// <summary>
     /// Shows the boss health passed in on the bar; zero or negative health shows as an empty bar.
     /// </summary>
-    public void Set_Slider_Boss_Health(int a)
+    public void Set_Slider_Boss_Health(int health_Boss)
     {
-        slider_Boss_Health.value = a;
-        if(a <= 0)
+        slider_Boss_Health.value = health_Boss;
+        if(health_Boss <= 0)
         {
             slider_Boss_Health.value = 0;
         }
