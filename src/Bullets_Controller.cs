@@ -25,25 +25,25 @@ public class Bullets_Controller : MonoBehaviour {
         {
             if (other.tag == "Enemy")
             {
-                Bullets_Active();
+                Bullets_Deactivate();
             }
         }
         else
         {
             if (other.tag == "Player")
             {
-                Bullets_Active();
+                Bullets_Deactivate();
             }
         }
         // Checked for both player and enemy shots, so every bullet is switched off at the edge
         // marker.
         if (other.tag == "End_Bullets")
         {
-            Bullets_Active();
+            Bullets_Deactivate();
         }
     }
 
-    void Bullets_Active()
+    void Bullets_Deactivate()
     {
         trans.position = new Vector2(100.0f, 100.0f);
         this.gameObject.SetActive(false);
